@@ -5,6 +5,12 @@ namespace ADODB {
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [Guid("00000534-0000-0010-8000-00AA006D2EA4")]
+    [TypeIdentifier()]
+    public interface _ADO {
+    }
+
     /// <summary>
     /// Embedded COM type for ADO's Connection15; the GUID must match the registered ADO interface
     /// or casts from the runtime connection object fail.
